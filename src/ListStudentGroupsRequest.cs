@@ -1,0 +1,16 @@
+using Agatha.Common;
+using Imagine.Common.DataStructures.Serialization;
+
+namespace Imagine.Services.RequestsAndResponses
+{
+    /// <summary>
+    /// The institution is named by an opaque token rather than by its identifier. ExcludeUnused
+    /// leaves out groups that are not in use.
+    /// </summary>
+    public class ListStudentGroupsRequest : ImagineRequest
+    {
+        public bool ExcludeUnused { get; set; }
+
+        public byte[] InstitutionIdToken { get; set; }
+    }
+}

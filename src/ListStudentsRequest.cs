@@ -1,0 +1,13 @@
+using Agatha.Common;
+using Imagine.Common.DataStructures.Serialization;
+
+namespace Imagine.Services.RequestsAndResponses
+{
+    /// <summary>
+    /// The institution is named by an opaque token.
+    /// </summary>
+    public class ListStudentsRequest : ImagineRequest
+    {
+        public byte[] InstitutionIdToken { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using Agatha.Common;
+using Imagine.Common.DataStructures.Serialization;
+
+namespace Imagine.Services.RequestsAndResponses
+{
+    /// <summary>
+    /// Names the institution directly by its identifier.
+    /// </summary>
+    public class ListStudentsUnderInstitutionRequest : ImagineRequest
+    {
+        public long InstitutionId { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Agatha.Common;
+using Imagine.Common.DataStructures.Serialization;
+
+namespace Imagine.Services.RequestsAndResponses
+{
+    /// <summary>
+    /// Starts several students at once. Each entry reuses the single-student request shape.
+    /// </summary>
+    public class StartMultipleStudentsRequest : ImagineSecureRequest
+    {
+        public long[] InstitutionIds { get; set; }
+        public long[] UserIds { get; set; }
+
+        public StartStudentRequest[] Students { get; set; }
+    }
+}
