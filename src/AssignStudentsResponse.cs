@@ -1,6 +1,5 @@
 using Agatha.Common;
 using Imagine.Business.Model;
-using Imagine.Common.DataStructures.Serialization;
 
 namespace Imagine.Services.RequestsAndResponses
 {

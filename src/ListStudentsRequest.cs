@@ -1,5 +1,4 @@
 using Agatha.Common;
-using Imagine.Common.DataStructures.Serialization;
 
 namespace Imagine.Services.RequestsAndResponses
 {

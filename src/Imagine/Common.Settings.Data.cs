@@ -1,0 +1,9 @@
+namespace Imagine.Common.Settings.Data
+{
+    /// <summary>
+    /// The value of a setting.
+    /// </summary>
+    public class ObjectValue
+    {
+    }
+}
