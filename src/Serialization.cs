@@ -36,7 +36,7 @@ namespace Imagine.Services.RequestsAndResponses
 
         /// <summary>
         /// The input string is encoded as UTF-8 bytes before it is parsed. Both branches build
-        /// their serializer for Response[].
+        /// their serializer for T.
         /// </summary>
         public static T Deserialize<T>(string responseXml, IEnumerable<Type> knownTypes, bool useXmlSerializer = true)
         {
@@ -46,7 +46,7 @@ namespace Imagine.Services.RequestsAndResponses
 
                 if (useXmlSerializer)
                 {
-                    var serializer = GetSerializer(typeof(Response[]), knownTypes.ToArray());
+                    var serializer = GetSerializer(typeof(T), knownTypes.ToArray());
                     // Prohibiting DTDs and removing the resolver keeps the parser from expanding
                     // inline DTDs or fetching external resources while it reads a reply.
                     var readerSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
@@ -59,7 +59,7 @@ namespace Imagine.Services.RequestsAndResponses
                 {
                     // DataContractSerializer instances are not cached. A new one is built on every
                     // call.
-                    var serializer = new DataContractSerializer(typeof(Response[]), knownTypes);
+                    var serializer = new DataContractSerializer(typeof(T), knownTypes);
                     obj = (T) serializer.ReadObject(stream);
                 }
 

@@ -33,6 +33,19 @@ namespace RequestsAndResponses.Tests
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
+        public void DeserializeReadsARequestBatchBack(bool useXmlSerializer)
+        {
+            var knownTypes = KnownTypes.For(useXmlSerializer);
+            var xml = Serialization.GetRequest(new Request[] { new StartStudentRequest { StudentId = 42 } }, knownTypes, useXmlSerializer);
+
+            var read = Serialization.Deserialize<Request[]>(xml, knownTypes, useXmlSerializer);
+
+            Assert.Equal(42, Assert.IsType<StartStudentRequest>(Assert.Single(read)).StudentId);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
         public void ResponseBatchComesBackThroughHandleResponse(bool useXmlSerializer)
         {
             var knownTypes = KnownTypes.For(useXmlSerializer);
