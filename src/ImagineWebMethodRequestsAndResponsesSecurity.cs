@@ -211,24 +211,20 @@ namespace Imagine.Services.RequestsAndResponses
         public UserEx UserEx { get; set; }
     }
 
-    /// <summary>
-    /// The booleans carry no DataMember while the class has DataContract, so DataContractSerializer
-    /// skips them.
-    /// </summary>
     [DataContract]
     public class FeatureRequest : ImagineRequest
     {
+        [DataMember]
         public bool NeedEnglish { get; set; }
+        [DataMember]
         public bool NeedSpanish { get; set; }
 
     }
 
-    /// <summary>
-    /// FeaturesAreSupported has no DataMember, so DataContractSerializer does not send it.
-    /// </summary>
     [DataContract]
     public class FeatureResponse : ImagineResponse
     {
+        [DataMember]
         public bool FeaturesAreSupported { get; set; }
     }
 

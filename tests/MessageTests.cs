@@ -1,3 +1,5 @@
+using System.Linq;
+using Agatha.Common;
 using Imagine.Services.RequestsAndResponses;
 using Xunit;
 
@@ -10,6 +12,18 @@ namespace RequestsAndResponses.Tests
         {
             Assert.Equal("Reading", new ListActivitiesResponse.Activity { Name = "Reading" }.ToString());
             Assert.Equal("3  (Intro)", new ListDataSetsResponse.DataSet { Number = 3, Name = "Intro" }.ToString());
+        }
+
+        [Fact]
+        public void FeatureFlagsSurviveDataContractSerializer()
+        {
+            var request = (FeatureRequest)ImagineRequest.Deserialize(new FeatureRequest { NeedEnglish = true, NeedSpanish = true }.Serialize());
+            Assert.True(request.NeedEnglish);
+            Assert.True(request.NeedSpanish);
+
+            var xml = Serialization.SerializeObject(new Response[] { new FeatureResponse { FeaturesAreSupported = true } }, KnownTypes.All, false);
+            var response = (FeatureResponse)Serialization.HandleResponse(xml, KnownTypes.All, false).Single();
+            Assert.True(response.FeaturesAreSupported);
         }
     }
 }
