@@ -425,12 +425,11 @@ namespace Imagine.Services.RequestsAndResponses
             Status = new ResultStatus();
         }
 
-        public class StudentNumberAndUserName
+        public class StudentNumberAndUserName : IEquatable<StudentNumberAndUserName>
         {
             /// <summary>
-            /// Equals dereferences other without a null check, so a null argument throws; it does
-            /// not override object.Equals, so collections that use the default comparer will not
-            /// call it.
+            /// Equals dereferences other without a null check, so a null argument throws; it
+            /// implements IEquatable, so collections that use the default comparer call it.
             /// </summary>
             public bool Equals(StudentNumberAndUserName other)
             {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Agatha.Common;
 using Imagine.Services.RequestsAndResponses;
@@ -24,6 +25,20 @@ namespace RequestsAndResponses.Tests
             var xml = Serialization.SerializeObject(new Response[] { new FeatureResponse { FeaturesAreSupported = true } }, KnownTypes.All, false);
             var response = (FeatureResponse)Serialization.HandleResponse(xml, KnownTypes.All, false).Single();
             Assert.True(response.FeaturesAreSupported);
+        }
+
+        [Fact]
+        public void EqualStudentNumberAndUserNamePairsAreOneToCollections()
+        {
+            var pairs = new[]
+            {
+                new StudentImportDefResultResponse.StudentNumberAndUserName { StudentNumber = "17", UserName = "ann" },
+                new StudentImportDefResultResponse.StudentNumberAndUserName { StudentNumber = "17", UserName = "ann" }
+            };
+
+            Assert.Single(pairs.Distinct());
+            Assert.Single(new HashSet<StudentImportDefResultResponse.StudentNumberAndUserName>(pairs));
+            Assert.Contains(pairs[1], new List<StudentImportDefResultResponse.StudentNumberAndUserName> { pairs[0] });
         }
     }
 }
