@@ -70,9 +70,9 @@ namespace Imagine.Services.RequestsAndResponses
         /// <summary>
         /// Caches XmlSerializer instances by root type, because building one generates code and is
         /// slow. The known types passed on later calls do not change a serializer that is already
-        /// cached.
+        /// cached. The synchronized wrapper locks writes, so threads may fill the cache at once.
         /// </summary>
-        private static readonly Hashtable Serializers = new Hashtable();
+        private static readonly Hashtable Serializers = Hashtable.Synchronized(new Hashtable());
 
         /// <summary>
         /// Only the first call for a given type decides which known types its serializer accepts.
