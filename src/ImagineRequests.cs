@@ -57,8 +57,7 @@ namespace Imagine.Services.RequestsAndResponses
                     ms.Seek(0, SeekOrigin.Begin);
                     using (var r = new BinaryReader(ms))
                     {
-                        string s = GetType().FullName + "+" + Convert.ToBase64String(r.ReadBytes((int)ms.Length));
-                        return s;
+                        return GetType().FullName + "+" + Convert.ToBase64String(r.ReadBytes((int)ms.Length));
                     }
                 }
             }
