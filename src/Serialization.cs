@@ -46,7 +46,7 @@ namespace Imagine.Services.RequestsAndResponses
 
                 if (useXmlSerializer)
                 {
-                    var serializer = GetSerializer(typeof(T), knownTypes.ToArray());
+                    var serializer = GetSerializer(typeof(T), knownTypes);
                     // Prohibiting DTDs and removing the resolver keeps the parser from expanding
                     // inline DTDs or fetching external resources while it reads a reply.
                     var readerSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
@@ -104,7 +104,7 @@ namespace Imagine.Services.RequestsAndResponses
                 {
                     if (useXmlSerializer)
                     {
-                        var serializer = GetSerializer(o.GetType(), knownTypes.ToArray());
+                        var serializer = GetSerializer(o.GetType(), knownTypes);
                         serializer.Serialize(writer, o);
                     }
                     else
